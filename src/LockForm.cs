@@ -69,7 +69,7 @@ public sealed partial class LockForm : Form
             passwordTextBox.Text = string.Empty;
             StringBuilder storedPassword = new StringBuilder(255);
             GetPrivateProfileString(ResourceStrings.bt(536561722), ResourceStrings.bt(536561707), string.Empty, storedPassword, 255, Application.StartupPath + ResourceStrings.bt(536562038));
-            if (StringCipher.Decrypt(storedPassword.ToString(), string.Empty) == password)
+            if (StringCipher.Decrypt(storedPassword.ToString(), password) == password)
             {
                 Hide();
                 OptionsForm optionsForm = new OptionsForm();

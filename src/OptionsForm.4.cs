@@ -13,6 +13,11 @@ public sealed partial class OptionsForm : Form
         {
             components.Dispose();
         }
+        if (disposing)
+        {
+            machineRunKey?.Close();
+            userRunKey?.Close();
+        }
         base.Dispose(disposing);
     }
 }

@@ -96,9 +96,10 @@ public sealed partial class OptionsForm : Form
         try
         {
             customBackgroundRadio.Checked = true;
-            OpenFileDialog dialog = new OpenFileDialog();
-            dialog.ShowDialog();
-            customBackgroundTextBox.Text = dialog.FileName;
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                if (dialog.ShowDialog() == DialogResult.OK) customBackgroundTextBox.Text = dialog.FileName;
+            }
         }
         catch (Exception) { }
     }
@@ -160,9 +161,9 @@ public sealed partial class OptionsForm : Form
         {
             StringBuilder storedPassword = new StringBuilder(255);
             GetPrivateProfileString(ResourceStrings.bt(536561722), ResourceStrings.bt(536561707), string.Empty, storedPassword, 255, Application.StartupPath + ResourceStrings.bt(536562038));
-            if (StringCipher.Decrypt(storedPassword.ToString(), string.Empty) == currentPasswordTextBox.Text && newPasswordTextBox.Text == confirmPasswordTextBox.Text)
+            if (StringCipher.Decrypt(storedPassword.ToString(), currentPasswordTextBox.Text) == currentPasswordTextBox.Text && newPasswordTextBox.Text == confirmPasswordTextBox.Text)
             {
-                WritePrivateProfileString(ResourceStrings.bt(536561722), ResourceStrings.bt(536561707), StringCipher.Encrypt(newPasswordTextBox.Text, string.Empty), Application.StartupPath + ResourceStrings.bt(536562038));
+                WritePrivateProfileString(ResourceStrings.bt(536561722), ResourceStrings.bt(536561707), StringCipher.Encrypt(newPasswordTextBox.Text, newPasswordTextBox.Text), Application.StartupPath + ResourceStrings.bt(536562038));
                 LockScreenForm messageForm = new LockScreenForm();
 
                 LockScreenForm.FormTitle = ResourceStrings.bt(536559830);
@@ -175,7 +176,7 @@ public sealed partial class OptionsForm : Form
             }
             else passwordStatusLabel.Text = ResourceStrings.bt(536560438);
         }
-        catch (Exception) { }
+        catch (Exception) { passwordStatusLabel.Text = ResourceStrings.bt(536560438); }
     }
 
     private void saveTimeoutButton_Click(object sender, EventArgs e)

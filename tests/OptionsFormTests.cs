@@ -64,7 +64,7 @@ public class OptionsFormTests : FormTest
 
     private static void StorePassword(string password)
     {
-        File.WriteAllText(SettingsFile, "[" + ResourceStrings.bt(536561722) + "]\n" + ResourceStrings.bt(536561707) + "=" + StringCipher.Encrypt(password, string.Empty) + "\n");
+        File.WriteAllText(SettingsFile, "[" + ResourceStrings.bt(536561722) + "]\n" + ResourceStrings.bt(536561707) + "=" + StringCipher.Encrypt(password, password) + "\n");
     }
 
     private static OptionsForm ChangePassword(string current, string next, string confirm)
@@ -83,7 +83,9 @@ public class OptionsFormTests : FormTest
         StorePassword("old");
         ChangePassword("old", "new", "new");
 
-        Assert.Equal("new", StringCipher.Decrypt(Setting(536561722, 536561707), string.Empty));
+        string stored = Setting(536561722, 536561707);
+        Assert.Equal("new", StringCipher.Decrypt(stored, "new"));
+        Assert.NotEqual(StringCipher.Encrypt("new", string.Empty), stored);
         Assert.True(MessageBoxOpen());
     }
 
