@@ -82,10 +82,10 @@ public sealed partial class OptionsForm : Form
             else if (backgroundRadio8.Checked) WritePrivateProfileString(ResourceStrings.bt(536562057), ResourceStrings.bt(536562104), ResourceStrings.bt(536561681), Application.StartupPath + ResourceStrings.bt(536562038));
             else if (backgroundRadio9.Checked) WritePrivateProfileString(ResourceStrings.bt(536562057), ResourceStrings.bt(536562104), ResourceStrings.bt(536561677), Application.StartupPath + ResourceStrings.bt(536562038));
             else if (customBackgroundRadio.Checked) WritePrivateProfileString(ResourceStrings.bt(536562057), ResourceStrings.bt(536562104), customBackgroundTextBox.Text, Application.StartupPath + ResourceStrings.bt(536562038));
-            LockScreenForm messageForm = new LockScreenForm();
+            MessageForm messageForm = new MessageForm();
 
-            LockScreenForm.FormTitle = ResourceStrings.bt(536559830);
-            LockScreenForm.MessageText = ResourceStrings.bt(536559851);
+            MessageForm.FormTitle = ResourceStrings.bt(536559830);
+            MessageForm.MessageText = ResourceStrings.bt(536559851);
             messageForm.Show();
         }
         catch (Exception) { }
@@ -120,9 +120,9 @@ public sealed partial class OptionsForm : Form
                 machineRunKey.DeleteValue(ResourceStrings.bt(536562445), false);
                 WritePrivateProfileString(ResourceStrings.bt(536562474), ResourceStrings.bt(536562526), ResourceStrings.bt(536563185), Application.StartupPath + ResourceStrings.bt(536562038));
             }
-            LockScreenForm messageForm = new LockScreenForm();
-            LockScreenForm.FormTitle = ResourceStrings.bt(536559830);
-            LockScreenForm.MessageText = ResourceStrings.bt(536559851);
+            MessageForm messageForm = new MessageForm();
+            MessageForm.FormTitle = ResourceStrings.bt(536559830);
+            MessageForm.MessageText = ResourceStrings.bt(536559851);
             messageForm.Show();
         }
         catch (Exception) { }
@@ -164,10 +164,10 @@ public sealed partial class OptionsForm : Form
             if (StringCipher.Decrypt(storedPassword.ToString(), currentPasswordTextBox.Text) == currentPasswordTextBox.Text && newPasswordTextBox.Text == confirmPasswordTextBox.Text)
             {
                 WritePrivateProfileString(ResourceStrings.bt(536561722), ResourceStrings.bt(536561707), StringCipher.Encrypt(newPasswordTextBox.Text, newPasswordTextBox.Text), Application.StartupPath + ResourceStrings.bt(536562038));
-                LockScreenForm messageForm = new LockScreenForm();
+                MessageForm messageForm = new MessageForm();
 
-                LockScreenForm.FormTitle = ResourceStrings.bt(536559830);
-                LockScreenForm.MessageText = ResourceStrings.bt(536559851);
+                MessageForm.FormTitle = ResourceStrings.bt(536559830);
+                MessageForm.MessageText = ResourceStrings.bt(536559851);
                 messageForm.Show();
                 currentPasswordTextBox.Text = string.Empty;
                 newPasswordTextBox.Text = string.Empty;
@@ -184,10 +184,10 @@ public sealed partial class OptionsForm : Form
         try
         {
             WritePrivateProfileString(ResourceStrings.bt(536562000), ResourceStrings.bt(536562041), (Convert.ToInt32(timeoutTextBox.Text) * 60 / 2).ToString(), Application.StartupPath + ResourceStrings.bt(536562038));
-            LockScreenForm messageForm = new LockScreenForm();
+            MessageForm messageForm = new MessageForm();
 
-            LockScreenForm.FormTitle = ResourceStrings.bt(536559830);
-            LockScreenForm.MessageText = ResourceStrings.bt(536559851);
+            MessageForm.FormTitle = ResourceStrings.bt(536559830);
+            MessageForm.MessageText = ResourceStrings.bt(536559851);
             messageForm.Show();
         }
         catch (Exception) { }

@@ -55,6 +55,6 @@ public abstract class FormTest : IDisposable
 
     protected static bool MessageBoxOpen()
     {
-        return Application.OpenForms.OfType<LockScreenForm>().Any();
+        return Application.OpenForms.OfType<MessageForm>().Any();
     }
 }

@@ -1,12 +1,12 @@
 using System.Windows.Forms;
 using Xunit;
 
-public class LockScreenFormTests : FormTest
+public class MessageFormTests : FormTest
 {
     [Fact]
     public void EachTickCountsDownAndTheBoxClosesAtZero()
     {
-        LockScreenForm box = Open<LockScreenForm>();
+        MessageForm box = Open<MessageForm>();
         Tick(box, "countdownTimer");
         Assert.Equal(ResourceStrings.bt(536566360) + "14" + ResourceStrings.bt(536566345), Field<Button>(box, "closeButton").Text);
 
@@ -19,7 +19,7 @@ public class LockScreenFormTests : FormTest
     [Fact]
     public void StopHaltsTheCountdown()
     {
-        LockScreenForm box = Open<LockScreenForm>();
+        MessageForm box = Open<MessageForm>();
         Click(box, "stopButton");
 
         Assert.False(Field<Timer>(box, "countdownTimer").Enabled);
@@ -29,7 +29,7 @@ public class LockScreenFormTests : FormTest
     [Fact]
     public void CloseClosesTheBox()
     {
-        LockScreenForm box = Open<LockScreenForm>();
+        MessageForm box = Open<MessageForm>();
         Click(box, "closeButton");
         Assert.True(box.IsDisposed);
     }

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using ekranKilit.Properties;
 
-public sealed class LockScreenForm : Form
+public sealed class MessageForm : Form
 {
     private System.ComponentModel.IContainer components;
     private System.Windows.Forms.Button closeButton;
@@ -11,7 +11,7 @@ public sealed class LockScreenForm : Form
     private Label messageLabel;
     private Timer countdownTimer;
     private Button stopButton;
-    public LockScreenForm()
+    public MessageForm()
     {
         InitializeComponent();
     }
@@ -32,7 +32,7 @@ public sealed class LockScreenForm : Form
         }
     }
 
-    private void LockScreenForm_Load(object sender, EventArgs e)
+    private void MessageForm_Load(object sender, EventArgs e)
     {
         try
         {
@@ -63,7 +63,7 @@ public sealed class LockScreenForm : Form
         }
     }
 
-    private void LockScreenForm_ClientSizeChanged(object sender, EventArgs e)
+    private void MessageForm_ClientSizeChanged(object sender, EventArgs e)
     {
         try
         {
@@ -101,7 +101,7 @@ public sealed class LockScreenForm : Form
     private void InitializeComponent()
     {
         this.components = new System.ComponentModel.Container();
-        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(LockScreenForm));
+        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MessageForm));
         this.closeButton = new System.Windows.Forms.Button();
         this.messageLabel = new System.Windows.Forms.Label();
         this.iconPictureBox = new System.Windows.Forms.PictureBox();
@@ -161,8 +161,8 @@ public sealed class LockScreenForm : Form
         base.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         this.Text = ResourceStrings.bt(536566491);
         base.TopMost = true;
-        base.Load += new System.EventHandler(this.LockScreenForm_Load);
-        base.ClientSizeChanged += new System.EventHandler(this.LockScreenForm_ClientSizeChanged);
+        base.Load += new System.EventHandler(this.MessageForm_Load);
+        base.ClientSizeChanged += new System.EventHandler(this.MessageForm_ClientSizeChanged);
         ((System.ComponentModel.ISupportInitialize)(this.iconPictureBox)).EndInit();
         base.ResumeLayout(false);
     }
